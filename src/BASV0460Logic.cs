@@ -69,6 +69,9 @@ namespace hms
 			// 単価
 			settingTanka();
 
+			// 金額
+			settingKingaku();
+
 			// CSV一括出力
 			setFieldVisible("btnF02", CodeUtil.getName("99", "csv-v0460").Equals("1"));
 
@@ -308,7 +311,7 @@ namespace hms
 				}
 				else
 				{
-					((TextBox)((BaseForm)thisForm).getControl("cat_nm")).Width = 285;
+					((TextBox)((BaseForm)thisForm).getControl("hin_cat_nm")).Width = 285;
 				}
 			}
 			else
@@ -484,7 +487,7 @@ namespace hms
 			// Only 2 decimal places has an effect, on both the total box and the kingaku column.
 			if (kingakuDecSize > 0)
 			{
-				string[] ids = { "total_gaku_uri" };
+				string[] ids = { "total_gaku_sir" };
 				foreach (String id in ids)
 				{
 					BaseTextBox oText = (BaseTextBox)((BaseForm)thisForm).getControl(id);
@@ -1010,11 +1013,11 @@ namespace hms
 			setSessionLocalString("biko1", sqlString(getFieldString("biko1")));
 
 			string strTemp = "";
-			if ("1".Equals(getFieldString("rdo_syuko1")))
+			if ("1".Equals(getFieldString("rdo_nyuko1")))
 			{
 				strTemp = "1";
 			}
-			else if ("1".Equals(getFieldString("rdo_syuko2")))
+			else if ("1".Equals(getFieldString("rdo_nyuko2")))
 			{
 				strTemp = "2";
 			}
