@@ -56,8 +56,8 @@ insert into m_code (kbn, cd, name, koumoku6) values ('92', 'NYUKO.LMT', '入庫�
 -- 区分S2: 並び順(koumoku1 + koumoku2 が ORDER BY の並び)
 insert into m_code (kbn, cd, name, koumoku1, koumoku2) values
 ('S2', '01', '伝票番号順', 'sh.den_no', ''),
-('S2', '02', '仕入日順', 'sh.syori_ymd', ' desc'),
-('S2', '03', '仕入先順', 'sh.sir_cd', ', sh.syori_ymd');
+('S2', '02', '仕入日順', 'sh.syori_ymd desc', ''),
+('S2', '03', '仕入先順', 'sh.sir_cd, ', 'sh.syori_ymd');
 
 -- コード一覧: 11 進行状態、12 取引区分、79 営業所、14 大分類、05 商品分類
 insert into m_code (kbn, cd, name) values
