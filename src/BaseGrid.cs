@@ -22,15 +22,14 @@ namespace hms
 		}
 
 		/// <summary>
-		/// 表示列IDの一覧(表示順)
+		/// 表示列IDの一覧(列の並び順)
 		/// </summary>
 		public ArrayList getShowFields()
 		{
 			ArrayList ids = new ArrayList();
-			for (DataGridViewColumn col = Columns.GetFirstColumn(DataGridViewElementStates.Visible); col != null;
-				col = Columns.GetNextColumn(col, DataGridViewElementStates.Visible, DataGridViewElementStates.None))
+			foreach (DataGridViewColumn col in Columns)
 			{
-				ids.Add(col.Name);
+				if (col.Visible) ids.Add(col.Name);
 			}
 			return ids;
 		}
