@@ -19,6 +19,7 @@ namespace hms
 			base.OnClick(e);
 			MonthCalendar oCalendar = new MonthCalendar();
 			oCalendar.MaxSelectionCount = 1;
+			oCalendar.Font = LinkControl.Font;
 			DateTime date;
 			if (DateTime.TryParseExact(LinkControl.Value, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out date))
 			{

@@ -23,6 +23,7 @@ namespace hms
 			oForm.runHandler(delegate
 			{
 				ListBox oList = new ListBox();
+				oList.Size = new System.Drawing.Size(240, 200);
 				foreach (DataRow row in CodeUtil.getList(LinkObject.CodeKbn).Rows)
 				{
 					oList.Items.Add(DbUtil.getDbString(row["cd"]) + " " + DbUtil.getDbString(row["name"]));

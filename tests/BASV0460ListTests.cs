@@ -97,7 +97,7 @@ namespace hms.tests
 			oForm = TestEnv.open<BASV0460>();
 			grid().CurrentCell = grid().Rows[2].Cells["den_no"];
 
-			TestEnv.dialogs(delegate { TestEnv.press(oForm, "btnF09"); });
+			TestEnv.dialogs(delegate { TestEnv.click(oForm, "btnF09"); });
 			BASV0220 oView = (BASV0220)Application.OpenForms["BASV0220"];
 			Assert.Equal("2", TestEnv.value(oView, "den_no"));
 			Assert.Equal("川田紙業", TestEnv.value(oView, "sir_nm"));

@@ -70,9 +70,7 @@ namespace hms.tests
 			TestEnv.setCode("90", "v0460-ymds", "7");
 			TestEnv.setCode("99", "sort-v0460", "1");
 			TestEnv.setCode("99", "sir-su-dec", "2");
-			List<String> shown = new List<String>();
-			oForm = TestEnv.open<BASV0460>(shown);
-			Assert.Empty(shown);
+			oForm = TestEnv.open<BASV0460>();
 
 			Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), TestEnv.value(oForm, "syori_ymd_to"));
 			Assert.Equal(DateTime.Today.AddDays(-7).ToString("yyyyMMdd"), TestEnv.value(oForm, "syori_ymd_fr"));
@@ -84,7 +82,7 @@ namespace hms.tests
 			// 並び順02(仕入日の新しい順)で範囲を外すと、今日の伝票2が先頭
 			((BaseTextBox)TestEnv.get(oForm, "syori_ymd_fr")).Value = "";
 			((BaseTextBox)TestEnv.get(oForm, "sort_id")).Value = "02";
-			Assert.Empty(TestEnv.dialogs(delegate { TestEnv.press(oForm, "btnF01"); }));
+			TestEnv.press(oForm, "btnF01");
 			Assert.Equal("仕入日順", TestEnv.value(oForm, "sort_nm"));
 			Assert.Equal(2, grid().Rows[0].Cells["den_no"].Value);
 		}
@@ -113,7 +111,7 @@ namespace hms.tests
 			((BaseTextBox)TestEnv.get(oForm, "hin_nm")).Value = "ノート";
 			((BaseTextBox)TestEnv.get(oForm, "syori_ymd_fr")).Value = "20261340";
 
-			List<String> shown = TestEnv.dialogs(delegate { TestEnv.press(oForm, "btnF01"); });
+			List<String> shown = TestEnv.dialogs(delegate { TestEnv.click(oForm, "btnF01"); });
 
 			Assert.Contains("20261340", shown[0]);
 			Assert.Equal("2", TestEnv.value(oForm, "lbl_listCount"));

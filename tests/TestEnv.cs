@@ -59,13 +59,14 @@ namespace hms.tests
 		}
 
 		/// <summary>
-		/// 画面を開き(初期処理・初期検索まで)、その間のモーダル画面の文言を返します
+		/// 画面を開きます(初期処理・初期検索まで)。その間のモーダル画面の文言は shown に入れ、shown が無ければテストの失敗にします
 		/// </summary>
 		public static T open<T>(List<String> shown = null) where T : BaseForm, new()
 		{
 			T oForm = new T();
 			List<String> texts = dialogs(delegate { oForm.Show(); });
 			if (shown != null) shown.AddRange(texts);
+			else if (texts.Count > 0) throw new Exception("思わぬ画面: " + texts[0]);
 			return oForm;
 		}
 
@@ -79,7 +80,16 @@ namespace hms.tests
 			return oForm.logic.getFieldString(id);
 		}
 
+		/// <summary>
+		/// ボタンを押します(開いたモーダル画面は閉じ、テストの失敗にします)
+		/// </summary>
 		public static void press(BaseForm oForm, String buttonId)
+		{
+			List<String> shown = dialogs(delegate { click(oForm, buttonId); });
+			if (shown.Count > 0) throw new Exception("思わぬ画面: " + shown[0]);
+		}
+
+		public static void click(BaseForm oForm, String buttonId)
 		{
 			((Button)oForm.getControl(buttonId)).PerformClick();
 		}
@@ -100,8 +110,16 @@ namespace hms.tests
 					oForm.Tag = "seen";
 					FieldInfo text = oForm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 					texts.Add(text != null ? (String)text.GetValue(oForm) : oForm.Text);
-					if (onDialog != null && text == null) onDialog(oForm);
-					else oForm.Close();
+					try
+					{
+						if (onDialog != null && text == null) onDialog(oForm);
+						else oForm.Close();
+					}
+					catch (Exception ex)
+					{
+						texts.Add(ex.ToString());
+						oForm.Close();
+					}
 				}
 			};
 			timer.Start();
