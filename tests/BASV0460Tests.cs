@@ -105,6 +105,20 @@ namespace hms.tests
 		}
 
 		[Fact]
+		public void search_enterInAConditionSearchesOnlyWhileDirectSearchIsOn()
+		{
+			TestEnv.addTodaySlip();
+			oForm = TestEnv.open<BASV0460>();
+			((BaseTextBox)TestEnv.get(oForm, "biko1")).Value = "年末";
+			TestEnv.enter(oForm, "biko1");
+			Assert.Equal("3", TestEnv.value(oForm, "lbl_listCount"));
+
+			TestEnv.setCode("99", "dken-v0460", "1");
+			TestEnv.enter(oForm, "biko1");
+			Assert.Equal("2", TestEnv.value(oForm, "lbl_listCount"));
+		}
+
+		[Fact]
 		public void search_valueNotFittingItsFieldStopsTheSearch()
 		{
 			oForm = TestEnv.open<BASV0460>();

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using hms;
 using Xunit;
@@ -69,11 +68,7 @@ namespace hms.tests
 			text(oForm, "hin_nm").Value = "ノート";
 			List<String> seen = new List<String>();
 			bool fixedReadOnly = false;
-			List<String> shown = TestEnv.dialogs(delegate
-			{
-				typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-					.Invoke(text(oForm, "hin_nm"), new Object[] { new KeyEventArgs(Keys.Enter) });
-			}, delegate (Form oSearch)
+			List<String> shown = TestEnv.dialogs(delegate { TestEnv.enter(oForm, "hin_nm"); }, delegate (Form oSearch)
 			{
 				fixedReadOnly = text(oSearch, "hin_nm").ReadOnly && text(oSearch, "hin_nm").Value == "ノート";
 				chooseRow(0, seen)(oSearch);

@@ -89,6 +89,15 @@ namespace hms.tests
 			if (shown.Count > 0) throw new Exception("思わぬ画面: " + shown[0]);
 		}
 
+		/// <summary>
+		/// 項目で Enter キーを押します
+		/// </summary>
+		public static void enter(BaseForm oForm, String fieldId)
+		{
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(oForm.getControl(fieldId), new Object[] { new KeyEventArgs(Keys.Enter) });
+		}
+
 		public static void click(BaseForm oForm, String buttonId)
 		{
 			((Button)oForm.getControl(buttonId)).PerformClick();
