@@ -163,15 +163,13 @@ namespace hms
 		public void searchField(BaseTextBox oText)
 		{
 			ISearchForm oFunction = getSearchForm(oText.SearchId);
-			if (oFunction == null) return;
-			String key = oFunction.showSearch(thisForm, new Hashtable());
-			if (key != null) oText.Value = key;
+			if (oFunction != null) searchWithParams(oFunction, new String[0], oText.Name);
 		}
 
 		/// <summary>
 		/// 指定項目の値を固定条件として検索画面を開き、選ばれたキーを結果項目に入れます
 		/// </summary>
-		protected void searchWithParams(BaseSearchForm oFunction, String[] fieldIds, String resultId)
+		protected void searchWithParams(ISearchForm oFunction, String[] fieldIds, String resultId)
 		{
 			Hashtable fixedParams = new Hashtable();
 			foreach (String fieldId in fieldIds)
