@@ -70,6 +70,7 @@ namespace hms.tests
 			TestEnv.setCode("90", "v0460-ymds", "7");
 			TestEnv.setCode("99", "sort-v0460", "1");
 			TestEnv.setCode("99", "sir-su-dec", "2");
+			TestEnv.setCode("99", "sir-kn-dec", "2");
 			oForm = TestEnv.open<BASV0460>();
 
 			Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), TestEnv.value(oForm, "syori_ymd_to"));
@@ -77,6 +78,8 @@ namespace hms.tests
 			Assert.Equal("01", TestEnv.value(oForm, "sort_id"));
 			Assert.Equal("f2", grid().Columns["suryo"].DefaultCellStyle.Format);
 			Assert.Equal("5.00", TestEnv.value(oForm, "total_suryo"));
+			Assert.Equal("f2", grid().Columns["kingaku"].DefaultCellStyle.Format);
+			Assert.Equal("500.00", TestEnv.value(oForm, "total_gaku_sir"));
 			Assert.Equal("1", TestEnv.value(oForm, "lbl_listCount"));
 
 			// 並び順02(仕入日の新しい順)で範囲を外すと、今日の伝票2が先頭
