@@ -845,6 +845,7 @@ namespace hms
 				}
 				if (oWorkbook != null)
 				{
+					oWorkbook.Dispose();
 					oWorkbook = null;
 				}
 			}
@@ -870,7 +871,7 @@ namespace hms
 				}
 
 				DateTime now = System.DateTime.Now;
-				string strNow = now.ToString("yyyyMMddhhmmss");
+				string strNow = now.ToString("yyyyMMddHHmmss");
 				string fileName = FileUtil.getCsvFilename("", "仕入明細" + strNow);
 				String[] columnIds = new String[] { };
 				String header = "";
@@ -955,7 +956,10 @@ namespace hms
 				// conditions, not from the rows shown in the grid.
 				outputCsvScript(fileName, "load_grdList", columnIds, true, header, true);
 			}
-			catch { }
+			catch
+			{
+				throw;
+			}
 		}
 
 		/// <summary>
