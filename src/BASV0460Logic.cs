@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace hms
 {
@@ -613,7 +612,6 @@ namespace hms
 
 			string[] showIds = (string[])oList.getShowFields().ToArray(typeof(string));
 
-			Color cyan = GlobalInf.getSystemColor("cyan");
 			Color gray = GlobalInf.getSystemColor("gray");
 			Color pink = GlobalInf.getSystemColor("pink");
 
@@ -757,7 +755,6 @@ namespace hms
 		private bool doExport(String outputFilename)
 		{
 
-			Hashtable iHs = new Hashtable();
 			Boolean bFlag = false;
 			ClosedXML.Excel.XLWorkbook oWorkbook = null;
 			ClosedXML.Excel.IXLWorksheet oSheet = null;

@@ -21,13 +21,11 @@ namespace hms
 		/// <summary>
 		/// システム色の取得
 		/// </summary>
-		/// <param name="colorId">色ID(cyan, gray, pink)</param>
+		/// <param name="colorId">色ID(gray, pink)</param>
 		public static Color getSystemColor(String colorId)
 		{
 			switch (colorId)
 			{
-				case "cyan":
-					return Color.LightCyan;
 				case "gray":
 					return Color.LightGray;
 				case "pink":
