@@ -48,7 +48,7 @@ namespace hms
 		}
 		protected override void initCustom()
 		{
-			BaseGrid oList = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+			BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
 			// 仕入入力関連の表示項目を更新するかのフラグ
 			bool chgFlag = false;
 			// 企業グループがあるかのフラグ
@@ -211,7 +211,7 @@ namespace hms
 
 			if (hdcaFlg)
 			{
-				((TextBox)((BaseForm)thisForm).getControl("hin_nm")).Width = 285;
+				thisForm.getControl("hin_nm").Width = 285;
 			}
 
 			// This reads m_biko.Visible, so it must stay after the nmbk-v0460 step that may hide
@@ -284,19 +284,19 @@ namespace hms
 			if (CodeUtil.getName("99", "tank-v0460").Equals("1"))
 			{
 				setGroupVisible("tanka", true);
-				((SplitContainer)((BaseForm)thisForm).getControl("splitContainer1")).SplitterDistance = 110;
+				((SplitContainer)thisForm.getControl("splitContainer1")).SplitterDistance = 110;
 			}
 			if (CodeUtil.getName("99", "sury-v0460").Equals("1"))
 			{
 				setGroupVisible("suryo", true);
-				((SplitContainer)((BaseForm)thisForm).getControl("splitContainer1")).SplitterDistance = 110;
+				((SplitContainer)thisForm.getControl("splitContainer1")).SplitterDistance = 110;
 			}
 			// This runs once at init so the zaiko_btn column matches the initial radio state
 			// before the first search.
 			settingListCol();
 			if (chgFlag)
 			{
-				SplitContainer oSplit = (SplitContainer)((BaseForm)thisForm).getControl("splitContainer1");
+				SplitContainer oSplit = (SplitContainer)thisForm.getControl("splitContainer1");
 				oSplit.SplitterDistance = 135;
 			}
 			if (hin_cat)
@@ -310,7 +310,7 @@ namespace hms
 				}
 				else
 				{
-					((TextBox)((BaseForm)thisForm).getControl("hin_cat_nm")).Width = 285;
+					thisForm.getControl("hin_cat_nm").Width = 285;
 				}
 			}
 			else
@@ -323,13 +323,13 @@ namespace hms
 			{
 				setGroupVisible("sort", true);
 				setFieldString("sort_id", "01");
-				((TextBox)((BaseForm)thisForm).getControl("biko1")).Width = 330;
+				thisForm.getControl("biko1").Width = 330;
 			}
 
 			if (inputYMD)
 			{
 				setGroupVisible("input_ymd", true);
-				((SplitContainer)((BaseForm)thisForm).getControl("splitContainer1")).SplitterDistance = 110;
+				((SplitContainer)thisForm.getControl("splitContainer1")).SplitterDistance = 110;
 				oList.Columns["sir_nm"].Width -= 45;
 				oList.Columns["m_biko"].Width -= 45;
 			}
@@ -361,7 +361,7 @@ namespace hms
 			if (hsk3Flg)
 			{
 				oList.Columns["hin_nm"].Width -= 70;
-				((BaseForm)thisForm).getControl("hin_nm").Width = 135;
+				thisForm.getControl("hin_nm").Width = 135;
 
 				SystemUtil.setFieldTitle(this, "hosoku3_label", "sir-hsk3");
 				SystemUtil.setListFieldTitle(oList, "hosoku3", "sir-hsk3");
@@ -380,7 +380,7 @@ namespace hms
 				string[] ids = { "total_suryo" };
 				foreach (String id in ids)
 				{
-					BaseTextBox oText = (BaseTextBox)((BaseForm)thisForm).getControl(id);
+					BaseTextBox oText = (BaseTextBox)thisForm.getControl(id);
 					switch (suryoDecSize)
 					{
 						case (2):
@@ -449,7 +449,7 @@ namespace hms
 			if (tankaDecSize > 0)
 			{
 				string[] cells = { "tanka" };
-				BaseGrid oList = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+				BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
 				string iOsu = "";
 				switch (tankaDecSize)
 				{
@@ -489,7 +489,7 @@ namespace hms
 				string[] ids = { "total_gaku_sir" };
 				foreach (String id in ids)
 				{
-					BaseTextBox oText = (BaseTextBox)((BaseForm)thisForm).getControl(id);
+					BaseTextBox oText = (BaseTextBox)thisForm.getControl(id);
 					switch (kingakuDecSize)
 					{
 						case (2):
@@ -503,7 +503,7 @@ namespace hms
 				}
 
 				string[] cells = { "kingaku" };
-				BaseGrid oList = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+				BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
 				string iOsu = "";
 				switch (kingakuDecSize)
 				{
@@ -607,7 +607,7 @@ namespace hms
 		/// </summary>
 		public void settingList()
 		{
-			BaseGrid oList = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+			BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
 			if (oList == null) return;
 
 			string[] showIds = (string[])oList.getShowFields().ToArray(typeof(string));
@@ -701,7 +701,7 @@ namespace hms
 			}
 			else
 			{
-				ExportUtil.outputExcel((BaseGrid)((BaseForm)thisForm).getControl("grdList"));
+				ExportUtil.outputExcel((BaseGrid)thisForm.getControl("grdList"));
 			}
 		}
 
@@ -973,7 +973,7 @@ namespace hms
 		/// </summary>
 		private void settingListCol()
 		{
-			BaseGrid oList = (BaseGrid)((BaseForm)thisForm).getControl("grdList");
+			BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
 
 			int tuneWidth = 0;
 
