@@ -271,7 +271,7 @@ namespace hms
 			setSessionLocalString("sir-nyuko", sirNyuko ? "1" : "0");
 			setGroupVisible("sir-nyuko", sirNyuko);
 			// The kanri group shows when either sir-nyuko or sir-hknrno is on.
-			setGroupVisible("kanri", sirNyuko ? true : kanriFlg);
+			setGroupVisible("kanri", sirNyuko || kanriFlg);
 			setFieldVisible("grpNyuko", sirNyuko);
 
 			if (sirNyuko || kanriFlg)
@@ -383,7 +383,7 @@ namespace hms
 					BaseTextBox oText = (BaseTextBox)thisForm.getControl(id);
 					switch (suryoDecSize)
 					{
-						case (2):
+						case 2:
 							{
 								oText.TextKind = ControlUtil.TextKinds.UP_SEARCH;
 								break;
@@ -397,7 +397,7 @@ namespace hms
 				string iOsu = "";
 				switch (suryoDecSize)
 				{
-					case (2):
+					case 2:
 						iOsu = "f2";
 						break;
 					default:
@@ -453,7 +453,7 @@ namespace hms
 				string iOsu = "";
 				switch (tankaDecSize)
 				{
-					case (2):
+					case 2:
 						iOsu = "f2";
 						break;
 					default:
@@ -492,7 +492,7 @@ namespace hms
 					BaseTextBox oText = (BaseTextBox)thisForm.getControl(id);
 					switch (kingakuDecSize)
 					{
-						case (2):
+						case 2:
 							{
 								oText.TextKind = ControlUtil.TextKinds.UP_SEARCH;
 								break;
@@ -507,7 +507,7 @@ namespace hms
 				string iOsu = "";
 				switch (kingakuDecSize)
 				{
-					case (2):
+					case 2:
 						iOsu = "f2";
 						break;
 					default:
@@ -617,10 +617,8 @@ namespace hms
 
 			//仕入れのみ表示
 			bool bNyuko = getFieldString("rdo_nyuko2").Equals("1");
-			DataGridViewRow rowInfo;
-			foreach (System.Windows.Forms.DataGridViewRow row in oList.Rows)
+			foreach (DataGridViewRow rowInfo in oList.Rows)
 			{
-				rowInfo = row;
 				if (!rowInfo.Visible)
 				{
 					continue;
@@ -669,8 +667,6 @@ namespace hms
 
 		private String getExportFilename(String sTitle)
 		{
-			string sFilename = "";
-
 			System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
 			saveFileDialog.Filter = "エクセル形式(*.xlsx)|*.xlsx|すべてのファイル(*.*)|*.*";
 			saveFileDialog.FilterIndex = 1;
@@ -679,10 +675,9 @@ namespace hms
 			saveFileDialog.OverwritePrompt = true;
 			saveFileDialog.CheckPathExists = true;
 			// A cancelled dialog returns an empty string, which export treats as "do nothing".
-			if (saveFileDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return sFilename;
+			if (saveFileDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return "";
 
-			sFilename = saveFileDialog.FileName;
-			return sFilename;
+			return saveFileDialog.FileName;
 		}
 
 		/// <summary>
@@ -830,20 +825,11 @@ namespace hms
 
 				MessageUtil.showMessage("HMSVCOMN_12");
 			}
-			catch (Exception err)
-			{
-				throw err;
-			}
 			finally
 			{
-				if (oSheet != null)
-				{
-					oSheet = null;
-				}
 				if (oWorkbook != null)
 				{
 					oWorkbook.Dispose();
-					oWorkbook = null;
 				}
 			}
 			return bFlag;
@@ -867,11 +853,8 @@ namespace hms
 					return;
 				}
 
-				DateTime now = System.DateTime.Now;
-				string strNow = now.ToString("yyyyMMddHHmmss");
+				string strNow = DateTime.Now.ToString("yyyyMMddHHmmss");
 				string fileName = FileUtil.getCsvFilename("", "仕入明細" + strNow);
-				String[] columnIds = new String[] { };
-				String header = "";
 
 				/*
 				伝票№	 den_no
@@ -910,7 +893,7 @@ namespace hms
 				注文番号	 simuketi 
 				*/
 
-				columnIds = new String[] {
+				String[] columnIds = new String[] {
 					"den_no",
 					"syori_ymd",
 					"tan_cd",
@@ -947,7 +930,7 @@ namespace hms
 				};
 				// The header must list the same number of names, in the same order, as columnIds,
 				// 33 each. Keep the two in step when adding or removing a column.
-				header = "伝票№,仕入日,担当者コード,部署コード,部署名,仕入先コード,仕入先名,仕入先担当者,仕入先分類コード,仕入先分類名,税抜金額,消費税額,税込金額,課税対象額,外税金額,内税金額,発注№,行番号,品番,品名,大分類コード,大分類名,分類コード,分類名,ブランドコード,ブランド名,仕入数量,仕入単価,仕入金額,課税対象額,税抜金額,内税金額,注文番号";
+				String header = "伝票№,仕入日,担当者コード,部署コード,部署名,仕入先コード,仕入先名,仕入先担当者,仕入先分類コード,仕入先分類名,税抜金額,消費税額,税込金額,課税対象額,外税金額,内税金額,発注№,行番号,品番,品名,大分類コード,大分類名,分類コード,分類名,ブランドコード,ブランド名,仕入数量,仕入単価,仕入金額,課税対象額,税抜金額,内税金額,注文番号";
 
 				// The CSV is built from the load_grdList query using the current session
 				// conditions, not from the rows shown in the grid.
@@ -1056,8 +1039,8 @@ namespace hms
 		/// <returns></returns>
 		protected override bool isDirectSearch()
 		{
-		  // Every value except "0", including an empty setting, turns direct search on.
-		  return !"0".Equals(CodeUtil.getName("99", "dken-v0460"));
+			// Every value except "0", including an empty setting, turns direct search on.
+			return !"0".Equals(CodeUtil.getName("99", "dken-v0460"));
 		}
 	}
 }
