@@ -21,7 +21,7 @@ namespace hms
 		bool sirCd = false;						//仕入先コード
 		bool inputYMD = false;					//入力日
 		bool hin_cat = false;					//品目カテゴリ
-		int suryoDecSize = 0;					//数理小数桁数
+		int suryoDecSize = 0;					//数量小数桁数
 		bool kingakuSettingFlg = false;			//金額設定済み
 		int kingakuDecSize = 0;					//金額小数桁数
 		bool zei_rate = false;					//消費税率
@@ -394,20 +394,20 @@ namespace hms
 				}
 
 				string[] cells = { "suryo" };
-				string iOsu = "";
+				string colFormat = "";
 				switch (suryoDecSize)
 				{
 					case 2:
-						iOsu = "f2";
+						colFormat = "f2";
 						break;
 					default:
 						break;
 				}
-				if (!String.IsNullOrEmpty(iOsu))
+				if (!String.IsNullOrEmpty(colFormat))
 				{
 					foreach (string cell in cells)
 					{
-						oList.settingColType(cell, iOsu);
+						oList.settingColType(cell, colFormat);
 					}
 				}
 			}
@@ -450,20 +450,20 @@ namespace hms
 			{
 				string[] cells = { "tanka" };
 				BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
-				string iOsu = "";
+				string colFormat = "";
 				switch (tankaDecSize)
 				{
 					case 2:
-						iOsu = "f2";
+						colFormat = "f2";
 						break;
 					default:
 						break;
 				}
-				if (!String.IsNullOrEmpty(iOsu))
+				if (!String.IsNullOrEmpty(colFormat))
 				{
 					foreach (string cell in cells)
 					{
-						oList.settingColType(cell, iOsu);
+						oList.settingColType(cell, colFormat);
 					}
 				}
 			}
@@ -504,20 +504,20 @@ namespace hms
 
 				string[] cells = { "kingaku" };
 				BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
-				string iOsu = "";
+				string colFormat = "";
 				switch (kingakuDecSize)
 				{
 					case 2:
-						iOsu = "f2";
+						colFormat = "f2";
 						break;
 					default:
 						break;
 				}
-				if (!String.IsNullOrEmpty(iOsu))
+				if (!String.IsNullOrEmpty(colFormat))
 				{
 					foreach (string cell in cells)
 					{
-						oList.settingColType(cell, iOsu);
+						oList.settingColType(cell, colFormat);
 					}
 				}
 			}
@@ -580,10 +580,10 @@ namespace hms
 		{
 			// The selected values come back joined by '/' in the order requested: den_no, row_no,
 			// zaiko_flg. Empty means no row is selected.
-			String strTemp = getListFieldSelectedValue("grdList", new String[] { "den_no", "row_no", "zaiko_flg" });
-			if (string.IsNullOrEmpty(strTemp)) return;
+			String selected = getListFieldSelectedValue("grdList", new String[] { "den_no", "row_no", "zaiko_flg" });
+			if (string.IsNullOrEmpty(selected)) return;
 
-			String[] values = strTemp.Split('/');
+			String[] values = selected.Split('/');
 
 			setSessionLocalString("w_den_no", values[0]);
 			setSessionLocalString("w_row_no", values[1]);
@@ -996,18 +996,18 @@ namespace hms
 			setSessionLocalString("hin_nm", sqlString(getFieldString("hin_nm")));
 			setSessionLocalString("biko1", sqlString(getFieldString("biko1")));
 
-			string strTemp = "";
+			string condSyori = "";
 			if ("1".Equals(getFieldString("rdo_nyuko1")))
 			{
-				strTemp = "1";
+				condSyori = "1";
 			}
 			else if ("1".Equals(getFieldString("rdo_nyuko2")))
 			{
-				strTemp = "2";
+				condSyori = "2";
 			}
 			// The value is "1" or "2" for the two radio options and empty when neither is set, so
 			// the condition is always overwritten.
-			setSessionLocalString("cond_syori", strTemp);
+			setSessionLocalString("cond_syori", condSyori);
 
 			if ("1".Equals(CodeUtil.getName("99", "sp-v0460-2")))
 			{
